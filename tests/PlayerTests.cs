@@ -67,9 +67,9 @@ namespace TopPlayer0._2.Tests
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, new object[] { null, null });
         }
 
-        private static PictureBox musicArt(Form strip)
+        private static T field<T>(Form strip, string name)
         {
-            return (PictureBox)strip.GetType().GetField("musicArt", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(strip);
+            return (T)strip.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(strip);
         }
 
         private Form strip(string name)
@@ -161,12 +161,12 @@ namespace TopPlayer0._2.Tests
             Form shown = strip(name);
             shown.Visible = true;
             call(shown, "next_MouseUp");
-            Assert.Equal("b", ((Label)shown.GetType().GetField("fileToPlay").GetValue(shown)).Text);
-            Assert.Same(main.musicArt.Image, musicArt(shown).Image);
-            Assert.Equal(new Size(7, 5), musicArt(shown).Image.Size);
+            Assert.Equal("b", field<Label>(shown, "fileToPlay").Text);
+            Assert.Same(main.musicArt.Image, field<PictureBox>(shown, "musicArt").Image);
+            Assert.Equal(new Size(7, 5), field<PictureBox>(shown, "musicArt").Image.Size);
             call(shown, "prev_MouseUp");
-            Assert.Equal("a", ((Label)shown.GetType().GetField("fileToPlay").GetValue(shown)).Text);
-            Assert.Same(main.musicArt.Image, musicArt(shown).Image);
+            Assert.Equal("a", field<Label>(shown, "fileToPlay").Text);
+            Assert.Same(main.musicArt.Image, field<PictureBox>(shown, "musicArt").Image);
         }
 
         [Theory]
