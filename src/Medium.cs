@@ -90,7 +90,10 @@ namespace TopPlayer0._2
                 {
                     Label lbl = (Label)control;
                     lbl.Visible = false;
-                    e.Graphics.DrawString(lbl.Text, lbl.Font, new SolidBrush(lbl.ForeColor), lbl.Left - this.backgrnd.Left, lbl.Top - this.backgrnd.Top);
+                    using (SolidBrush brush = new SolidBrush(lbl.ForeColor))
+                    {
+                        e.Graphics.DrawString(lbl.Text, lbl.Font, brush, lbl.Left - this.backgrnd.Left, lbl.Top - this.backgrnd.Top);
+                    }
                 }
             }
         }
