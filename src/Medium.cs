@@ -82,7 +82,7 @@ namespace TopPlayer0._2
         /// the image with no label box. Positions are shifted into backgrnd's space: with backgrnd
         /// filling the form at (0,0), fileToPlay at (3,73) draws at (3,73).
         /// </summary>
-        private void pictureBox1_Paint(object sender, PaintEventArgs e)
+        private void backgrnd_Paint(object sender, PaintEventArgs e)
         {
             foreach (Control control in this.Controls)
             {

@@ -134,7 +134,7 @@ namespace TopPlayer0._2
             this.backgrnd.Name = "backgrnd";
             this.backgrnd.Size = new System.Drawing.Size(240, 53);
             this.backgrnd.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.backgrnd.Paint += new System.Windows.Forms.PaintEventHandler(this.pictureBox1_Paint);
+            this.backgrnd.Paint += new System.Windows.Forms.PaintEventHandler(this.backgrnd_Paint);
             // 
             // Small
             // 

@@ -61,7 +61,7 @@ namespace TopPlayer0._2
         /// Label text is drawn onto backgrnd, offset by its position, which is zero while it fills
         /// the form.
         /// </summary>
-        private void pictureBox1_Paint(object sender, PaintEventArgs e)
+        private void backgrnd_Paint(object sender, PaintEventArgs e)
         {
             foreach (Control control in this.Controls)
             {
