@@ -29,20 +29,20 @@ namespace TopPlayer0._2
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ShowHide));
-            this.HideBtn = new System.Windows.Forms.Button();
+            this.ShowBtn = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // HideBtn
+            // ShowBtn
             // 
-            this.HideBtn.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.HideBtn.Font = new System.Drawing.Font("Tahoma", 6F, System.Drawing.FontStyle.Bold);
-            this.HideBtn.ForeColor = System.Drawing.Color.Yellow;
-            this.HideBtn.Location = new System.Drawing.Point(0, 0);
-            this.HideBtn.Name = "HideBtn";
-            this.HideBtn.Size = new System.Drawing.Size(32, 10);
-            this.HideBtn.TabIndex = 10;
-            this.HideBtn.Text = "Show";
-            this.HideBtn.Click += new System.EventHandler(this.HideBtn_Click);
+            this.ShowBtn.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.ShowBtn.Font = new System.Drawing.Font("Tahoma", 6F, System.Drawing.FontStyle.Bold);
+            this.ShowBtn.ForeColor = System.Drawing.Color.Yellow;
+            this.ShowBtn.Location = new System.Drawing.Point(0, 0);
+            this.ShowBtn.Name = "ShowBtn";
+            this.ShowBtn.Size = new System.Drawing.Size(32, 10);
+            this.ShowBtn.TabIndex = 10;
+            this.ShowBtn.Text = "Show";
+            this.ShowBtn.Click += new System.EventHandler(this.ShowBtn_Click);
             // 
             // ShowHide
             // 
@@ -50,19 +50,19 @@ namespace TopPlayer0._2
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(32, 10);
-            this.Controls.Add(this.HideBtn);
+            this.Controls.Add(this.ShowBtn);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MinimizeBox = false;
             this.Name = "ShowHide";
             this.TopMost = true;
-            this.Closed += new System.EventHandler(this.HideBtn_Click);
+            this.Closed += new System.EventHandler(this.ShowBtn_Click);
             this.ResumeLayout(false);
 
         }
 
         #endregion
 
-        private System.Windows.Forms.Button HideBtn;
+        private System.Windows.Forms.Button ShowBtn;
     }
 }

@@ -17,7 +17,7 @@ namespace TopPlayer0._2
         /// <summary>
         /// This also runs when this form closes, as wired in the designer.
         /// </summary>
-        private void HideBtn_Click(object sender, EventArgs e)
+        private void ShowBtn_Click(object sender, EventArgs e)
         {
            startTopMode();
         }

@@ -192,7 +192,7 @@ namespace TopPlayer0._2.Tests
             call(main.small, "HideBtn_Click");
             Assert.False(main.small.Visible);
             Assert.True(main.sh.Visible);
-            call(main.sh, "HideBtn_Click");
+            call(main.sh, "ShowBtn_Click");
             Assert.True(main.small.Visible);
             Assert.False(main.sh.Visible);
         }
